@@ -1,7 +1,6 @@
 namespace talrovel
 {
     using talrovel.Properties;
-    using mixiProfileAccess;
     using System;
     using System.ComponentModel;
     using System.Drawing;

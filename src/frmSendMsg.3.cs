@@ -216,6 +216,27 @@ namespace talrovel
 		{
 			panelEmoji.Visible = false;
 		}
+		//絵文字ボタンのイベントハンドラ(絵文字リストの表示・非表示)
+		private void btnEmoji_Click(object sender, System.EventArgs e)
+		{
+			panelEmoji.Visible = !panelEmoji.Visible;
+		}
+		//絵文字アイコンをクリックしたら本文に絵文字タグ([m:N])を挿入する
+		private void MouseBehaveOnEmojiIcons()
+		{
+			foreach(Control c in panelEmoji.Controls)
+			{
+				if(c is PictureBox && c.Tag is string)
+				{
+					c.Click += new System.EventHandler(this.pBoxEmoji_Click);
+				}
+			}
+		}
+		private void pBoxEmoji_Click(object sender, System.EventArgs e)
+		{
+			txtBody.SelectedText = (string)((Control)sender).Tag;
+			txtBody.Focus();
+		}
         //メッセージ送信処理		
 		public static string SendMessage(string subject,string content,string url,string memberId,System.Net.CookieContainer cookie) {
             Hashtable param = new Hashtable();

@@ -472,7 +472,7 @@ namespace talrovel
 			{
 				this.Close();
 				notifyIcon.Visible = false;
-				SaveAppConfig(acc, typeof(AppConfigClass), this.CurrentDirectory + this.configFile);
+				SaveAppConfig(acc, typeof(AppConfigClass), CurrentDirectory + configFile);
 				Application.Exit();
 			}
 		}
@@ -503,7 +503,7 @@ namespace talrovel
 			{
 				this.Close();
 				notifyIcon.Visible = false;
-				SaveAppConfig(acc, typeof(AppConfigClass), this.CurrentDirectory + this.configFile);
+				SaveAppConfig(acc, typeof(AppConfigClass), CurrentDirectory + configFile);
 				Application.Exit();
 			}
 		}

@@ -1002,6 +1002,7 @@ namespace talrovel
             this.menuSaveRcvMails.Name = "menuSaveRcvMails";
             this.menuSaveRcvMails.Size = new System.Drawing.Size(247, 22);
             this.menuSaveRcvMails.Text = "受信箱メッセージを保存(&I)";
+            this.menuSaveRcvMails.Click += new System.EventHandler(this.menuSaveRcvMails_Click);
             //
             // menuSaveSendMails
             //

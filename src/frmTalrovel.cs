@@ -274,7 +274,7 @@ namespace talrovel
             SetStartUp(acc.StartUp);
             SetAutoLogin(acc.AutoLogin);
             SetAutoLoadMixiMail(acc.AutoLoadMixiMail);
-            SetAutoSaveMixiMail(acc.AutoLoadSaveMail);
+            SetAutoSaveMixiMail(acc.AutoSaveMixiMail);
             SetAutoLoadSaveMail(acc.AutoLoadSaveMail);
             // Runs last, so any automatic login already uses the check interval, timeout and other
             // options applied above. Moving it earlier would log in with the defaults.
