@@ -1,0 +1,100 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace talrovel.Tests
+{
+    public class CheckTests
+    {
+        [Fact]
+        public void ReloadShowsTheNewMessage()
+        {
+            Ui.Run(() =>
+            {
+                frmTalrovel form = Mixi.StartLoggedIn();
+                try
+                {
+                    Mixi.Server.AddMessage("2000002", "2000001", "追伸", "もう一通です。", "2026年12月03日 09時00分", false);
+                    form.Get<ToolStripMenuItem>("menuReload").PerformClick();
+                    Ui.PumpUntil(() => Mixi.Loaded(form));
+                    Assert.Equal("受信箱(13)", form.Tree().Nodes[0].Nodes[0].Text);
+                }
+                finally { Program.Stop(form); }
+            });
+        }
+
+        [Fact]
+        public void NewMessageCheckShowsTheNoticesOfHomeAndTheGrownSentBox()
+        {
+            Ui.Run(() =>
+            {
+                frmTalrovel form = Mixi.StartLoggedIn();
+                try
+                {
+                    // the load has read every message, so only the requests and comments are new
+                    form.Get<ToolStripMenuItem>("menuConfNewMsg").PerformClick();
+                    string shown = form.taskbarNotifier1.ContentText;
+                    Assert.DoesNotContain("新着メッセージが", shown);
+                    Assert.Contains("マイミクシィ追加リクエストが2件あります！", shown);
+                    Assert.Contains("コミュニティ参加承認待ちの友人が2人います！", shown);
+                    Assert.Contains("2件の日記に対して新着コメントがあります！", shown);
+
+                    Mixi.Server.AddMessage("2000003", "2000001", "新着", "こんにちは", "2026年12月04日 09時00分", false);
+                    Mixi.Server.AddMessage("2000001", "2000002", "送信", "こんばんは", "2026年12月04日 21時00分", false);
+                    form.Get<ToolStripMenuItem>("menuNewMsg").PerformClick();
+                    shown = form.taskbarNotifier1.ContentText;
+                    Assert.Contains("新着メッセージが1件あります！", shown);
+                    Assert.Contains("新着の送信済みメッセージが1件あります！", shown);
+                    Assert.True(form.taskbarNotifier1.Visible);
+                }
+                finally { Program.Stop(form); }
+            });
+        }
+
+        [Fact]
+        public void TimerCheckLoadsNewMailWhenAutomaticLoadIsOnAndSaysWhenNothingIsNew()
+        {
+            Ui.Run(() =>
+            {
+                frmTalrovel form = Mixi.StartLoggedIn("hanako@example.jp", "hanakopass", autoLoadMixi: "on");
+                try
+                {
+                    form.Get<ToolStripMenuItem>("menuConfNewMsg").PerformClick();
+                    Assert.Equal("新着メッセージはありませんです。", form.taskbarNotifier1.ContentText);
+
+                    Mixi.Server.AddMessage("2000003", "2000002", "お知らせ", "読んでください", "2026年12月05日 09時00分", false);
+                    Ui.Call(form, "OnConfTermTimer", form, EventArgs.Empty);
+                    Assert.Contains("新着メッセージが1件あります！", form.taskbarNotifier1.ContentText);
+                    Ui.PumpUntil(() => Mixi.Loaded(form));
+                    Assert.Equal("受信箱(2)", form.Tree().Nodes[0].Nodes[0].Text);
+
+                    // the load has read it, so the next check finds nothing new
+                    form.Get<ToolStripMenuItem>("menuNewMsg").PerformClick();
+                    Assert.Equal("新着メッセージはありませんです。", form.taskbarNotifier1.ContentText);
+                }
+                finally { Program.Stop(form); }
+            });
+        }
+
+        [Fact]
+        public void PopUpShowsItsTextThenHidesAfterItsTimes()
+        {
+            Ui.Run(() =>
+            {
+                var notifier = new frmTaskbarNotifier();
+                notifier.SetBitmapBG(new System.Drawing.Bitmap(typeof(frmTalrovel), "taskbarNotifier04.bmp"), System.Drawing.Color.FromArgb(255, 0, 255));
+                try
+                {
+                    notifier.Show("題名", "内容", 100, 300, 100);
+                    Assert.True(notifier.Visible);
+                    Assert.Equal("題名", notifier.TitleText);
+                    Ui.PumpUntil(() => notifier.TaskbarState == frmTaskbarNotifier.TaskbarStates.visible, 3000);
+                    Assert.Equal(Screen.PrimaryScreen.WorkingArea.Bottom - notifier.Height, notifier.Top);
+                    Ui.PumpUntil(() => !notifier.Visible, 3000);
+                    Assert.Equal(frmTaskbarNotifier.TaskbarStates.hidden, notifier.TaskbarState);
+                }
+                finally { notifier.Dispose(); }
+            });
+        }
+    }
+}
