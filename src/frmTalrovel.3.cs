@@ -431,33 +431,35 @@ namespace talrovel
 
 		private void listMailView_ItemCheck(object sender, System.Windows.Forms.ItemCheckEventArgs e)
 		{
+			// 並び替え・検索後も行のメッセージ番号(1列目)で対象を決める
+			int msgNo = int.Parse(listMailView.Items[e.Index].SubItems[1].Text);
 			if (treeMailView.SelectedNode.Text.IndexOf("受信") >= 0)
 			{
 				if (listMailView.Items[e.Index].Checked == false)
-					InBox[e.Index].SaveChecked = true;
+					InBox[msgNo].SaveChecked = true;
 				else
-					InBox[e.Index].SaveChecked = false;
+					InBox[msgNo].SaveChecked = false;
 			}
 			else if (treeMailView.SelectedNode.Text.IndexOf("送信") >= 0)
 			{
 				if (listMailView.Items[e.Index].Checked == false)
-					OutBox[e.Index].SaveChecked = true;
+					OutBox[msgNo].SaveChecked = true;
 				else
-					OutBox[e.Index].SaveChecked = false;
+					OutBox[msgNo].SaveChecked = false;
 			}
 			else if (treeMailView.SelectedNode.Text.IndexOf("マイミク") >= 0)
 			{
 				if (listMailView.Items[e.Index].Checked == false)
-					MyMixiReqBox[e.Index].SaveChecked = true;
+					MyMixiReqBox[msgNo].SaveChecked = true;
 				else
-					MyMixiReqBox[e.Index].SaveChecked = false;
+					MyMixiReqBox[msgNo].SaveChecked = false;
 			}
 			else if (treeMailView.SelectedNode.Text.IndexOf("コミュ") >= 0)
 			{
 				if (listMailView.Items[e.Index].Checked == false)
-					ComuReqBox[e.Index].SaveChecked = true;
+					ComuReqBox[msgNo].SaveChecked = true;
 				else
-					ComuReqBox[e.Index].SaveChecked = false;
+					ComuReqBox[msgNo].SaveChecked = false;
 			}
 		}
 		public void SaveMail(string mailType)
