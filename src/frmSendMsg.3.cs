@@ -175,9 +175,9 @@ namespace talrovel
 					int idx = values[i+1].LastIndexOf("<img src=") + 10;
 					int len = values[i+1].LastIndexOf("\" alt=\"") - idx;
 					strImage = values[i+1].Substring(idx, len);
-					// This checks the div line itself, not the image line. A placeholder picture
-					// swaps 180 for 76, and any other picture gets the "s.jpg" suffix.
-					if(values[i].IndexOf("noimage_member180.gif") >= 0) {
+					// The image line is checked. A placeholder picture swaps 180 for 76, and any
+					// other picture gets the "s.jpg" suffix.
+					if(values[i+1].IndexOf("noimage_member180.gif") >= 0) {
 						strImage = strImage.Replace("180","76");
 					} else {
 						strImage = strImage.Replace(".jpg","s.jpg");

@@ -250,8 +250,7 @@ namespace MixiStandIn
                 "<dl>\n<dt>" + (inbox ? "差出人" : "宛先") + "</dt>\n<dd>" + H(other?.Nickname) + "</dd>\n" +
                 "<dt>日付</dt>\n<dd>" + H(m.Date) + "</dd>\n</dl>\n</div>\n" +
                 "<div class=\"messageDetailBody\">" + body + "</div>\n" +
-                "<form action=\"delete_message.pl\" method=\"post\">\n" +
-                "<ul><li class=\"formButtons01\"><input type=\"submit\" value=\"削除する\" /></li></ul>\n</form>");
+                "<ul><li class=\"formButtons01\"><a href=\"delete_message.pl?id=" + m.Id + "\">削除する</a></li></ul>");
         }
 
         string ListRequests(Member me, int page)

@@ -65,7 +65,7 @@ namespace talrovel.Tests
                 Ui.Answer = f =>
                 {
                     if (f is frmLogin) { FillLogin(f, "taro@example.jp", "taropass", "rdoSaveEmail"); return null; }
-                    return DialogResult.OK;
+                    return Ui.Yes(f);
                 };
                 frmTalrovel form = Program.Start();
                 try
@@ -79,7 +79,7 @@ namespace talrovel.Tests
                     {
                         Ui.Answer = f =>
                         {
-                            if (!(f is frmLogin)) return DialogResult.OK;
+                            if (!(f is frmLogin)) return Ui.Yes(f);
                             var login = (frmLogin)f;
                             shownEmail = login.GettxtEmail;
                             shownPassword = login.GettxtPassword;
@@ -111,7 +111,7 @@ namespace talrovel.Tests
                 Mixi.Fresh();
                 Program.WriteConfig(autoLogin: "on");
                 Program.WriteLogin("taro@example.jp", "wrong", "all");
-                Ui.Answer = f => DialogResult.OK;
+                Ui.Answer = Ui.Yes;
                 frmTalrovel form = Program.Start();
                 try
                 {

@@ -34,7 +34,7 @@ namespace talrovel.Tests
             Fresh();
             Program.WriteConfig(autoLogin: "on", autoLoadMixi: autoLoadMixi, autoLoadSave: autoLoadSave, autoSave: autoSave);
             Program.WriteLogin(email, password, "all");
-            Ui.Answer = f => DialogResult.OK;
+            Ui.Answer = Ui.Yes;
             frmTalrovel form = Program.Start();
             Ui.PumpUntil(() => Loaded(form));
             return form;

@@ -136,7 +136,7 @@ namespace talrovel.Tests
                     form.Get<ToolStripButton>("menuDelSaveMail").PerformClick();
                     Assert.True(File.Exists(file));
                     Assert.Equal(12, list.Items.Count);
-                    Ui.Answer = f => DialogResult.OK;
+                    Ui.Answer = Ui.Yes;
                     form.Get<ToolStripButton>("menuDelSaveMail").PerformClick();
                     Assert.False(File.Exists(file));
                     Assert.Equal(11, list.Items.Count);

@@ -12,7 +12,7 @@ namespace talrovel.Tests
             Ui.Run(() =>
             {
                 Program.Reset();
-                Ui.Answer = f => f is frmLogin ? DialogResult.Cancel : DialogResult.OK;
+                Ui.Answer = f => f is frmLogin ? DialogResult.Cancel : Ui.Yes(f);
                 frmTalrovel form = Program.Start();
                 try
                 {
@@ -38,7 +38,7 @@ namespace talrovel.Tests
             {
                 Program.Reset();
                 Program.WriteConfig(term: 60000, timeOut: 30000, startUp: "on", autoLoadMixi: "off", autoLoadSave: "on", autoSave: "off");
-                Ui.Answer = f => f is frmLogin ? DialogResult.Cancel : DialogResult.OK;
+                Ui.Answer = f => f is frmLogin ? DialogResult.Cancel : Ui.Yes(f);
                 frmTalrovel form = Program.Start();
                 try
                 {

@@ -21,11 +21,44 @@ namespace talrovel.Tests
         static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
         static readonly HashSet<Form> answered = new HashSet<Form>();
 
-        /// <summary>Texts of the message boxes answered so far.</summary>
+        /// <summary>Captions and texts of the message boxes answered so far.</summary>
         public static readonly List<string> Messages = new List<string>();
 
         /// <summary>Decides how a modal dialog is answered; null leaves it to the handler itself.</summary>
-        public static Func<Form, DialogResult?> Answer = f => DialogResult.OK;
+        public static Func<Form, DialogResult?> Answer = Yes;
+
+        /// <summary>Yes to a Yes/No question, OK to anything else.</summary>
+        public static DialogResult? Yes(Form f)
+        {
+            FieldInfo buttons = f.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic);
+            return buttons != null && (MessageBoxButtons)buttons.GetValue(f) == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+        }
+
+        /// <summary>Opens a modal dialog through the program's own code and runs the body in it, then closes it.</summary>
+        public static void InDialog<T>(Action open, Action<T> body) where T : Form
+        {
+            Exception error = null;
+            bool ran = false;
+            Func<Form, DialogResult?> previous = Answer;
+            Answer = f =>
+            {
+                if (!(f is T)) return previous(f);
+                Answer = previous;
+                ran = true;
+                // run outside the timer's tick, so that the timer can answer the body's own message boxes
+                f.BeginInvoke(new Action(() =>
+                {
+                    try { body((T)f); }
+                    catch (Exception e) { error = e; }
+                    f.Close();
+                }));
+                return null;
+            };
+            open();
+            Answer = previous;
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+            Assert.True(ran, typeof(T).Name + " was not opened");
+        }
 
         static Ui()
         {
@@ -48,7 +81,7 @@ namespace talrovel.Tests
                 if (!form.Modal || answered.Contains(form)) continue;
                 answered.Add(form);
                 FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                if (text != null) Messages.Add((string)text.GetValue(form));
+                if (text != null) Messages.Add(form.Text + "\n" + (string)text.GetValue(form));
                 DialogResult? result = Answer(form);
                 if (result.HasValue) form.DialogResult = result.Value;
             }
