@@ -92,6 +92,16 @@ namespace talrovel.Tests
                     Assert.Equal(Screen.PrimaryScreen.WorkingArea.Bottom - notifier.Height, notifier.Top);
                     Ui.PumpUntil(() => !notifier.Visible, 3000);
                     Assert.Equal(frmTaskbarNotifier.TaskbarStates.hidden, notifier.TaskbarState);
+
+                    // the mouse over it keeps it up past its time; its close button closes it
+                    notifier.SetBitmapCloseBtn(new System.Drawing.Bitmap(typeof(frmTalrovel), "CloseBtn5.bmp"), System.Drawing.Color.FromArgb(255, 0, 255), new System.Drawing.Point(380, 12));
+                    notifier.KeepVisibleOnMouseOver = true;
+                    notifier.Show("題名", "内容", 10, 100, 10);
+                    Ui.Call(notifier, "OnMouseEnter", EventArgs.Empty);
+                    Ui.Pump(500);
+                    Assert.Equal(frmTaskbarNotifier.TaskbarStates.visible, notifier.TaskbarState);
+                    Ui.Call(notifier, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 385, 15, 0));
+                    Assert.False(notifier.Visible);
                 }
                 finally { notifier.Dispose(); }
             });
