@@ -134,8 +134,6 @@ namespace talrovel.Tests
 
         public static T Get<T>(object o, string name) => (T)FindField(o.GetType(), name).GetValue(o);
 
-        public static T GetStatic<T>(Type type, string name) => (T)FindField(type, name).GetValue(null);
-
         public static void SetStatic(Type type, string name, object value) => FindField(type, name).SetValue(null, value);
 
         /// <summary>Calls an event handler or other method of the form by name.</summary>
@@ -145,7 +143,5 @@ namespace talrovel.Tests
                 .First(x => x.Name == name && x.GetParameters().Length == args.Length);
             return m.Invoke(o, args);
         }
-
-        public static void Click(object o, string handler) => Call(o, handler, o, EventArgs.Empty);
     }
 }
