@@ -9,6 +9,10 @@ namespace talrovel.Tests
     /// </summary>
     static class Program
     {
+        /// <summary>Exits instead of returning, so that Mono does not abort its Timer thread at the end.</summary>
+        public static void Main(string[] args) =>
+            Environment.Exit(Xunit.Runner.InProc.SystemConsole.ConsoleRunner.Run(args).GetAwaiter().GetResult());
+
         public static readonly string Dir = Path.GetDirectoryName(Application.ExecutablePath);
 
         public static string PathOf(string relative) => Path.Combine(Dir, relative.Replace('\\', '/'));
