@@ -222,6 +222,10 @@ namespace talrovel
             // from closing.
             this.Closing += new System.ComponentModel.CancelEventHandler(this.frmTalrovel_Closing);
             this.notifyIcon.DoubleClick += new System.EventHandler(this.notifyIcon_DoubleClick);
+            // Mono sizes a ToolStripTextBox from its text, so the search boxes keep the designer's
+            // width through their hosted TextBox.
+            this.tsTxtSearchMixiMsg.TextBox.MinimumSize = new Size(150, 0);
+            this.tsTxtSearchPCMsg.TextBox.MinimumSize = new Size(150, 0);
 
             // The timer is built here because SetConfirmMailTerm needs the instance further down.
             // It starts with confirmTerm, and the loaded setting replaces that once the config has

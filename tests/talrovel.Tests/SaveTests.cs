@@ -151,6 +151,7 @@ namespace talrovel.Tests
 
                     // search by Enter with a full-width space: every word must occur
                     ToolStripTextBox text = form.Get<ToolStripTextBox>("tsTxtSearchPCMsg");
+                    Assert.Equal(150, text.Width);
                     text.Text = "来月　住所";
                     Raise(text, "OnKeyPress", new KeyPressEventArgs('\r'));
                     Assert.Equal("引っ越し", list.Items.Cast<ListViewItem>().Single().SubItems[3].Text);
@@ -175,6 +176,7 @@ namespace talrovel.Tests
                     ListView list = form.Get<ListView>("listMailView");
                     form.Tree().SelectedNode = form.Tree().Nodes[0].Nodes[0];
                     ToolStripTextBox text = form.Get<ToolStripTextBox>("tsTxtSearchMixiMsg");
+                    Assert.Equal(150, text.Width);
                     text.Text = "住所 来月";
                     form.Get<ToolStripButton>("tBtnSearchMixiMsg").PerformClick();
                     Assert.Equal("引っ越し", list.Items.Cast<ListViewItem>().Single().SubItems[4].Text);
