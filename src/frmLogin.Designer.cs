@@ -118,7 +118,7 @@ namespace talrovel
 			// 
 			this.btnOK.Location = new System.Drawing.Point(144, 168);
 			this.btnOK.Name = "btnOK";
-			this.btnOK.Size = new System.Drawing.Size(75, 23);
+			this.btnOK.Size = new System.Drawing.Size(75, 30);
 			this.btnOK.TabIndex = 5;
 			this.btnOK.Text = "ログイン";
 			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
@@ -128,7 +128,7 @@ namespace talrovel
 			this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.btnCancel.Location = new System.Drawing.Point(225, 168);
 			this.btnCancel.Name = "btnCancel";
-			this.btnCancel.Size = new System.Drawing.Size(75, 23);
+			this.btnCancel.Size = new System.Drawing.Size(75, 30);
 			this.btnCancel.TabIndex = 6;
 			this.btnCancel.Text = "キャンセル";
 			// 
@@ -136,7 +136,7 @@ namespace talrovel
 			// 
 			this.AcceptButton = this.btnOK;
 			this.CancelButton = this.btnCancel;
-			this.ClientSize = new System.Drawing.Size(312, 203);
+			this.ClientSize = new System.Drawing.Size(312, 210);
 			this.Controls.Add(this.labelEmail);
 			this.Controls.Add(this.txtEmail);
 			this.Controls.Add(this.labelPassword);

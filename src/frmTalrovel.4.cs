@@ -470,6 +470,7 @@ namespace talrovel
 			DialogResult result = MessageBox.Show("@micoを停止しますか？", "停止", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
 			if(result == DialogResult.OK)
 			{
+				bShutdown = true;
 				this.Close();
 				notifyIcon.Visible = false;
 				SaveAppConfig(acc, typeof(AppConfigClass), CurrentDirectory + configFile);
@@ -501,6 +502,7 @@ namespace talrovel
 			DialogResult result = MessageBox.Show("@micoを停止しますか？", "停止", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
 			if(result == DialogResult.OK)
 			{
+				bShutdown = true;
 				this.Close();
 				notifyIcon.Visible = false;
 				SaveAppConfig(acc, typeof(AppConfigClass), CurrentDirectory + configFile);

@@ -42,21 +42,6 @@ namespace talrovel
 			this.SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.OptimizedDoubleBuffer, true);
 		}
 
-		public string TitleText
-		{
-			get { return titleText; }
-		}
-
-		public string ContentText
-		{
-			get { return contentText; }
-		}
-
-		public TaskbarStates TaskbarState
-		{
-			get { return taskbarState; }
-		}
-
 		protected override bool ShowWithoutActivation
 		{
 			get { return true; }

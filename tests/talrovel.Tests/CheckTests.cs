@@ -33,7 +33,7 @@ namespace talrovel.Tests
                 {
                     // the load has read every message, so only the requests and comments are new
                     form.Get<ToolStripMenuItem>("menuConfNewMsg").PerformClick();
-                    string shown = form.taskbarNotifier1.ContentText;
+                    string shown = form.taskbarNotifier1.Get<string>("contentText");
                     Assert.DoesNotContain("新着メッセージが", shown);
                     Assert.Contains("マイミクシィ追加リクエストが2件あります！", shown);
                     Assert.Contains("コミュニティ参加承認待ちの友人が2人います！", shown);
@@ -42,7 +42,7 @@ namespace talrovel.Tests
                     Mixi.Server.AddMessage("2000003", "2000001", "新着", "こんにちは", "2026年12月04日 09時00分", false);
                     Mixi.Server.AddMessage("2000001", "2000002", "送信", "こんばんは", "2026年12月04日 21時00分", false);
                     form.Get<ToolStripMenuItem>("menuNewMsg").PerformClick();
-                    shown = form.taskbarNotifier1.ContentText;
+                    shown = form.taskbarNotifier1.Get<string>("contentText");
                     Assert.Contains("新着メッセージが1件あります！", shown);
                     Assert.Contains("新着の送信済みメッセージが1件あります！", shown);
                     Assert.True(form.taskbarNotifier1.Visible);
@@ -60,50 +60,53 @@ namespace talrovel.Tests
                 try
                 {
                     form.Get<ToolStripMenuItem>("menuConfNewMsg").PerformClick();
-                    Assert.Equal("新着メッセージはありませんです。", form.taskbarNotifier1.ContentText);
+                    Assert.Equal("新着メッセージはありませんです。", form.taskbarNotifier1.Get<string>("contentText"));
 
                     Mixi.Server.AddMessage("2000003", "2000002", "お知らせ", "読んでください", "2026年12月05日 09時00分", false);
                     Ui.Call(form, "OnConfTermTimer", form, EventArgs.Empty);
-                    Assert.Contains("新着メッセージが1件あります！", form.taskbarNotifier1.ContentText);
+                    Assert.Contains("新着メッセージが1件あります！", form.taskbarNotifier1.Get<string>("contentText"));
                     Ui.PumpUntil(() => Mixi.Loaded(form));
                     Assert.Equal("受信箱(2)", form.Tree().Nodes[0].Nodes[0].Text);
 
                     // the load has read it, so the next check finds nothing new
                     form.Get<ToolStripMenuItem>("menuNewMsg").PerformClick();
-                    Assert.Equal("新着メッセージはありませんです。", form.taskbarNotifier1.ContentText);
+                    Assert.Equal("新着メッセージはありませんです。", form.taskbarNotifier1.Get<string>("contentText"));
                 }
                 finally { Program.Stop(form); }
             });
         }
 
         [Fact]
-        public void PopUpShowsItsTextThenHidesAfterItsTimes()
+        public void PopUpOfTheCheckAppearsStaysWhileTheMouseIsOverThenHidesAndItsCloseButtonCloses()
         {
             Ui.Run(() =>
             {
-                var notifier = new frmTaskbarNotifier();
-                notifier.SetBitmapBG(new System.Drawing.Bitmap(typeof(frmTalrovel), "taskbarNotifier04.bmp"), System.Drawing.Color.FromArgb(255, 0, 255));
+                frmTalrovel form = Mixi.StartLoggedIn("hanako@example.jp", "hanakopass");
+                frmTaskbarNotifier notifier = form.taskbarNotifier1;
                 try
                 {
-                    notifier.Show("題名", "内容", 100, 300, 100);
+                    // nothing is new: shown for 1500 ms coming up, 5000 ms staying, 1500 ms going
+                    form.Get<ToolStripMenuItem>("menuNewMsg").PerformClick();
                     Assert.True(notifier.Visible);
-                    Assert.Equal("題名", notifier.TitleText);
-                    Ui.PumpUntil(() => notifier.TaskbarState == frmTaskbarNotifier.TaskbarStates.visible, 3000);
-                    Assert.Equal(Screen.PrimaryScreen.WorkingArea.Bottom - notifier.Height, notifier.Top);
-                    Ui.PumpUntil(() => !notifier.Visible, 3000);
-                    Assert.Equal(frmTaskbarNotifier.TaskbarStates.hidden, notifier.TaskbarState);
+                    Assert.Equal("* @micoよりお知らせ *", notifier.Get<string>("titleText"));
+                    Ui.PumpUntil(() => notifier.Get<frmTaskbarNotifier.TaskbarStates>("taskbarState") == frmTaskbarNotifier.TaskbarStates.visible, 3000);
+                    System.Drawing.Rectangle area = Screen.PrimaryScreen.WorkingArea;
+                    Assert.Equal(area.Bottom - notifier.Height, notifier.Top);
+                    Assert.Equal(area.Right - 1, notifier.Right);
 
-                    // the mouse over it keeps it up past its time; its close button closes it
-                    notifier.SetBitmapCloseBtn(new System.Drawing.Bitmap(typeof(frmTalrovel), "CloseBtn5.bmp"), System.Drawing.Color.FromArgb(255, 0, 255), new System.Drawing.Point(380, 12));
-                    notifier.KeepVisibleOnMouseOver = true;
-                    notifier.Show("題名", "内容", 10, 100, 10);
                     Ui.Call(notifier, "OnMouseEnter", EventArgs.Empty);
-                    Ui.Pump(500);
-                    Assert.Equal(frmTaskbarNotifier.TaskbarStates.visible, notifier.TaskbarState);
+                    Ui.Pump(5500);
+                    Assert.Equal(frmTaskbarNotifier.TaskbarStates.visible, notifier.Get<frmTaskbarNotifier.TaskbarStates>("taskbarState"));
+                    Ui.Call(notifier, "OnMouseLeave", EventArgs.Empty);
+                    Ui.PumpUntil(() => !notifier.Visible, 3000);
+                    Assert.Equal(frmTaskbarNotifier.TaskbarStates.hidden, notifier.Get<frmTaskbarNotifier.TaskbarStates>("taskbarState"));
+
+                    form.Get<ToolStripMenuItem>("menuNewMsg").PerformClick();
+                    Assert.True(notifier.Visible);
                     Ui.Call(notifier, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 385, 15, 0));
                     Assert.False(notifier.Visible);
                 }
-                finally { notifier.Dispose(); }
+                finally { Program.Stop(form); }
             });
         }
     }

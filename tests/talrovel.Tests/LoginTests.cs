@@ -73,7 +73,9 @@ namespace talrovel.Tests
                     Ui.PumpUntil(() => Mixi.Loaded(form));
                     Assert.Equal("受信箱(12)", form.Tree().Nodes[0].Nodes[0].Text);
 
-                    string[][] steps = { new[] { "rdoSaveAll", "taro@example.jp", "" }, new[] { "rdoNoSave", "taro@example.jp", "taropass" }, new[] { "rdoSaveEmail", "", "" } };
+                    // each step shows what the step before kept: the email only, then all, then nothing
+                    string[][] steps = { new[] { "rdoSaveAll", "taro@example.jp", "", "rdoSaveEmail" }, new[] { "rdoNoSave", "taro@example.jp", "taropass", "rdoSaveAll" },
+                                         new[] { "rdoSaveEmail", "", "", "rdoNoSave" } };
                     string shownEmail = null, shownPassword = null, shownKeep = null;
                     foreach (string[] step in steps)
                     {
@@ -87,12 +89,11 @@ namespace talrovel.Tests
                             FillLogin(f, "taro@example.jp", "taropass", step[0]);
                             return null;
                         };
-                        string before = File.ReadAllText(Program.PathOf("Config/login.xml"));
                         form.Get<ToolStripMenuItem>("menuLogin").PerformClick();
                         Ui.PumpUntil(() => Mixi.Loaded(form));
                         Assert.Equal(step[1], shownEmail);
                         Assert.Equal(step[2], shownPassword);
-                        Assert.Contains(shownKeep == "rdoSaveAll" ? "all" : shownKeep == "rdoSaveEmail" ? "email" : "nosave", before);
+                        Assert.Equal(step[3], shownKeep);
                     }
                     string saved = File.ReadAllText(Program.PathOf("Config/login.xml"));
                     Assert.Contains("<email>taro@example.jp</email>", saved);
@@ -118,7 +119,7 @@ namespace talrovel.Tests
                     TreeView tree = form.Tree();
                     Assert.Equal("mixiにログインできませんでした。", tree.Nodes.Cast<TreeNode>().Single().Text);
                     Assert.Equal(System.Drawing.Color.Red, tree.ForeColor);
-                    Assert.Contains("mixiにログインできませんでした。", form.taskbarNotifier1.ContentText);
+                    Assert.Contains("mixiにログインできませんでした。", form.taskbarNotifier1.Get<string>("contentText"));
                     Assert.True(form.taskbarNotifier1.Visible);
                     Assert.Null(form.Get<MailBox[]>("InBox"));
                 }

@@ -46,14 +46,15 @@ namespace talrovel.Tests
                     Assert.Contains("mixiへの接続タイムアウト時間を設定します。", Ui.Messages[shown + 1]);
                     Assert.Equal(6, Ui.Messages.Count - shown);
 
-                    // Cancel keeps the program and the old file; OK saves
+                    // Cancel keeps the program and the old file; OK saves and ends the main window
                     string before = File.ReadAllText(Program.PathOf("Config/appConfig.xml"));
                     Ui.Answer = f => DialogResult.Cancel;
-                    Menu(form, "menuStop").PerformClick();
+                    Menu(form, "menuClose").PerformClick();
                     Assert.Equal(before, File.ReadAllText(Program.PathOf("Config/appConfig.xml")));
                     Assert.True(form.Visible);
                     Ui.Answer = Ui.Yes;
-                    Menu(form, "menuClose").PerformClick();
+                    Menu(form, "menuStop").PerformClick();
+                    Assert.True(form.IsDisposed);
                     Assert.False(form.Get<NotifyIcon>("notifyIcon").Visible);
                 }
                 finally { Program.Stop(form); }
