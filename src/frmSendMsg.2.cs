@@ -703,7 +703,8 @@ namespace talrovel
             // 
             // frmSendMsg
             // 
-            this.AutoScaleBaseSize = new Size(5, 12);
+            this.AutoScaleDimensions = new SizeF(5F, 12F);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(687, 527);
             this.Controls.Add(this.tabCtrlMsg);
             this.Controls.Add(this.splitterSendMsg);

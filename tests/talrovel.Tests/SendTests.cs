@@ -116,6 +116,8 @@ namespace talrovel.Tests
                     OpenSendForm(form, f =>
                     {
                         Button send = C<Button>(f, "btnSend");
+                        Assert.True(C<TabPage>(f, "tabPageMsg").ClientRectangle.Contains(send.Bounds), send.Bounds.ToString());
+                        Assert.True(C<TabPage>(f, "tabPageClame").ClientRectangle.Contains(C<Button>(f, "btnCSend").Bounds), C<Button>(f, "btnCSend").Bounds.ToString());
                         send.PerformClick();
                         Assert.StartsWith("入力エラー", Ui.Messages.Last());
                         C<TextBox>(f, "txtSubject").Text = "こんばんは";
