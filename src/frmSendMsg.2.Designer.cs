@@ -706,7 +706,7 @@ namespace talrovel {
 			this.pBoxEM240.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
 			this.pBoxEM240.TabIndex = 98;
 			this.pBoxEM240.TabStop = false;
-			this.pBoxEM240.Tag = "[m:50]";
+			this.pBoxEM240.Tag = "[m:240]";
 			this.pBoxEM243.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.pBoxEM243.Image = global::talrovel.Properties.Resources._243;
 			this.pBoxEM243.Location = new System.Drawing.Point(168, 81);

@@ -119,7 +119,7 @@ namespace talrovel
             // pBoxEM46
             // 
             this.pBoxEM46.Cursor = Cursors.Hand;
-            this.pBoxEM46.Image = Resources._50;
+            this.pBoxEM46.Image = Resources._46;
             this.pBoxEM46.Location = new Point(42, 39);
             this.pBoxEM46.Name = "pBoxEM46";
             this.pBoxEM46.Size = new Size(20, 20);

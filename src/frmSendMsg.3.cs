@@ -252,13 +252,9 @@ namespace talrovel
 					// The value is taken as exactly 32 characters after value=". A shorter value
 					// or a missing attribute makes Substring throw.
 					post_key = value.Substring(value.IndexOf("value=\"") + 7 ,32);
-					// The loop stops at the first hidden post_key or reply_message_id. Only the
-					// one that comes first in the page is captured, and the other stays empty.
-					break;
 				}
 				if(value.IndexOf("reply_message_id") >=0 && value.IndexOf("hidden") >= 0) {
 					reply_message_id = value.Substring(value.IndexOf("value=\"") + 7 ,32);
-					break;
 				}
 			}
             // パラメータを書く

@@ -1299,7 +1299,7 @@ namespace talrovel
             // pBoxEM26
             // 
             pBoxEM26.Cursor = Cursors.Hand;
-            pBoxEM26.Image = Properties.Resources._50;
+            pBoxEM26.Image = Properties.Resources._26;
             pBoxEM26.Location = new System.Drawing.Point(168, 165);
             pBoxEM26.Name = "pBoxEM26";
             pBoxEM26.Size = new System.Drawing.Size(20, 20);

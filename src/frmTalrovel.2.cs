@@ -93,7 +93,7 @@ namespace talrovel
 			
             try
             {
-                HttpWebResponse res = (HttpWebResponse)req.GetResponse();		//レスポンス取得
+                using HttpWebResponse res = (HttpWebResponse)req.GetResponse();		//レスポンス取得
 				Stream resStream = res.GetResponseStream();						//ストリームを取得
                 StreamReader sr = new StreamReader( resStream, encoder );		//文字コードを設定
                 string strResult = sr.ReadToEnd();								//文字列を取得
@@ -159,7 +159,7 @@ namespace talrovel
                 st.Close();
                 
                 //受信して結果を取得
-                WebResponse webresp = req.GetResponse();                                
+                using WebResponse webresp = req.GetResponse();                                
                 //リクエストストリーム取得
                 Stream resst = webresp.GetResponseStream();
                 //文字コード指定で読み込み
@@ -202,8 +202,8 @@ namespace talrovel
         {
             Hashtable postInfo = new Hashtable();
             postInfo["next_url"] = "/home.pl";
-            postInfo["email"] = id;       //メールアドレスにログインIDを指定する
-            postInfo["password"] = password;
+            postInfo["email"] = System.Web.HttpUtility.UrlEncode(id, encoder);       //メールアドレスにログインIDを指定する
+            postInfo["password"] = System.Web.HttpUtility.UrlEncode(password, encoder);
 
 			string domain;
 			string checkUrl;
@@ -223,8 +223,8 @@ namespace talrovel
 
             //ログインチェック
             postInfo["next_url"] = "/home.pl";
-            postInfo["email"] = id;
-            postInfo["password"] = password;
+            postInfo["email"] = System.Web.HttpUtility.UrlEncode(id, encoder);
+            postInfo["password"] = System.Web.HttpUtility.UrlEncode(password, encoder);
             postInfo["sticky"] = "";                          //Cookieを渡すにはこれが必要
             strhtml = HttpPost(checkUrl, postInfo, ref cookie);
 

@@ -102,9 +102,9 @@ namespace talrovel
 			}
 			catch (Exception e2)
 			{
-				// 再度実行
+				// 読み込みに失敗したらエラーを表示して終了する
 				loginExecProp = false;
-				LoadMails();
+				MessageBox.Show("メッセージの読み込み中にエラーが発生しました。\r\n" + e2.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 
 			bWhileLoadMessages = false;
@@ -593,7 +593,7 @@ namespace talrovel
 			int index = 0;
 			foreach (string file in Directory.GetFiles(CurrentDirectory + "\\Inbox\\"))
 			{
-				XmlTextReader xr = new XmlTextReader(file);
+				using XmlTextReader xr = new XmlTextReader(file);
 				xr.XmlResolver = null;
 				SaveInBox[index] = new MailBox(index);
 				SaveInBox[index].md5data = file;
@@ -631,7 +631,7 @@ namespace talrovel
 			int index = 0;
 			foreach (string file in Directory.GetFiles(CurrentDirectory + "\\Outbox\\"))
 			{
-				XmlTextReader xr = new XmlTextReader(file);
+				using XmlTextReader xr = new XmlTextReader(file);
 				xr.XmlResolver = null;
 				SaveOutBox[index] = new MailBox(index);
 				SaveOutBox[index].md5data = file;
@@ -672,7 +672,7 @@ namespace talrovel
 				
 				foreach (string file in Directory.GetFiles(CurrentDirectory + "\\Inbox\\"))
 				{
-					XmlTextReader xr = new XmlTextReader(file);
+					using XmlTextReader xr = new XmlTextReader(file);
 					xr.XmlResolver = null;
 					SaveInBox[index] = new MailBox(index);
 					SaveInBox[index].md5data = file;
@@ -712,7 +712,7 @@ namespace talrovel
 
 				foreach (string file in Directory.GetFiles(CurrentDirectory + "\\Outbox\\"))
 				{
-					XmlTextReader xr = new XmlTextReader(file);
+					using XmlTextReader xr = new XmlTextReader(file);
 					xr.XmlResolver = null;
 					SaveOutBox[index] = new MailBox(index);
 					SaveOutBox[index].md5data = file;
@@ -752,7 +752,7 @@ namespace talrovel
 
 				foreach (string file in Directory.GetFiles(CurrentDirectory + "\\MyMixiReqBox\\"))
 				{
-					XmlTextReader xr = new XmlTextReader(file);
+					using XmlTextReader xr = new XmlTextReader(file);
 					xr.XmlResolver = null;
 					SaveMyMixiReqBox[index] = new MailBox(index);
 					SaveMyMixiReqBox[index].md5data = file;
@@ -791,7 +791,7 @@ namespace talrovel
 
 				foreach (string file in Directory.GetFiles(CurrentDirectory + "\\ComuReqBox\\"))
 				{
-					XmlTextReader xr = new XmlTextReader(file);
+					using XmlTextReader xr = new XmlTextReader(file);
 					xr.XmlResolver = null;
 					SaveComuReqBox[index] = new MailBox(index);
 					SaveComuReqBox[index].md5data = file;

@@ -592,7 +592,7 @@ namespace talrovel
 		public AppConfigClass LoadAppConfig(AppConfigClass obj, string path)
 		{
 			XmlSerializer serializer = new XmlSerializer(typeof(AppConfigClass));
-			FileStream fs = new FileStream(path, FileMode.Open);
+			using FileStream fs = new FileStream(path, FileMode.Open);
 			obj = (AppConfigClass)serializer.Deserialize(fs);
 			fs.Close();
 			return obj;
@@ -601,7 +601,7 @@ namespace talrovel
 		public void SaveAppConfig(AppConfigClass obj, System.Type type, string path)
 		{
 			XmlSerializer serializer = new XmlSerializer(type);
-			FileStream fs = new FileStream(path, FileMode.Create);
+			using FileStream fs = new FileStream(path, FileMode.Create);
 			serializer.Serialize(fs, obj);
 			fs.Close();
 		}

@@ -18,6 +18,14 @@ namespace talrovel.Tests
                     form.Get<ToolStripMenuItem>("menuReload").PerformClick();
                     Ui.PumpUntil(() => Mixi.Loaded(form));
                     Assert.Equal("受信箱(13)", form.Tree().Nodes[0].Nodes[0].Text);
+
+                    // mixi goes away while the messages load: the load ends and says so
+                    Ui.Messages.Clear();
+                    form.Get<ToolStripMenuItem>("menuReload").PerformClick();
+                    Mixi.Server.Stop();
+                    Mixi.Server = null;
+                    Ui.PumpUntil(() => Ui.Messages.Exists(m => m.Contains("メッセージの読み込み中にエラーが発生しました。")));
+                    Ui.PumpUntil(() => !form.bWhileLoadMessages);
                 }
                 finally { Program.Stop(form); }
             });

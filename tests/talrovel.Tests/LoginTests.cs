@@ -122,6 +122,17 @@ namespace talrovel.Tests
                     Assert.Contains("mixiにログインできませんでした。", form.taskbarNotifier1.Get<string>("contentText"));
                     Assert.True(form.taskbarNotifier1.Visible);
                     Assert.Null(form.Get<MailBox[]>("InBox"));
+
+                    // a password with &, + and kana reaches mixi whole
+                    Mixi.Server.Members.Single(m => m.Email == "taro@example.jp").Password = "たろう&pass+1";
+                    Ui.Answer = f =>
+                    {
+                        if (f is frmLogin) { FillLogin(f, "taro@example.jp", "たろう&pass+1", "rdoNoSave"); return null; }
+                        return Ui.Yes(f);
+                    };
+                    form.Get<ToolStripMenuItem>("menuLogin").PerformClick();
+                    Ui.PumpUntil(() => Mixi.Loaded(form));
+                    Assert.Equal("たろう", tree.Nodes[0].Text);
                 }
                 finally { Program.Stop(form); }
             });
