@@ -903,9 +903,9 @@ namespace talrovel
             this.panelEmoji.Controls.Add(this.pBoxEM21);
             this.panelEmoji.Controls.Add(this.pBoxEM202);
             this.panelEmoji.Controls.Add(this.pBoxEM24);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeEmojiPanel();
+            this.InitializeEmojiIcons();
+            this.InitializeTabsAndMenu();
         }
         #endregion
 

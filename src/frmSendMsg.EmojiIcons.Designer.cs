@@ -1,6 +1,6 @@
 namespace talrovel {
 	public partial class frmSendMsg: System.Windows.Forms.Form {
-		private void InitializeComponentPart3() {
+		private void InitializeEmojiIcons() {
 			this.pBoxEM26.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
 			this.pBoxEM26.TabIndex = 176;
 			this.pBoxEM26.TabStop = false;

@@ -13,7 +13,7 @@ namespace talrovel
         /// <summary>
         /// Panel starts hidden; each picture's Tag "[m:N]" matches its name's number.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeEmojiPanel()
         {
             panelEmoji.Controls.Add(pBoxEM98);
             panelEmoji.Controls.Add(pBoxEM99);

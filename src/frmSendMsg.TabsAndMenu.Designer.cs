@@ -12,7 +12,7 @@ namespace talrovel
         /// <summary>
         /// Initializes the emoji palette, the message tabs, the menu and the form itself.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeTabsAndMenu()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmSendMsg));
             this.pBoxEM79.SizeMode = PictureBoxSizeMode.CenterImage;
