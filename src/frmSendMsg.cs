@@ -154,21 +154,20 @@ namespace talrovel
 		{
 			// プロフィールイメージ、ハンドルネーム、ユーザー名取得
 			string getURL = "http://mixi.jp/show_friend.pl?id=" + UserID;
-			string strUserID = UserID;
 			string strUserName = String.Empty;
 			string strHndlName = String.Empty;
 			string strImage= String.Empty;
 
 			string rsp = frmTalrovel.HttpGet(getURL, frmTalrovel.cookie);
 			string[] values = rsp.Split('\n');
-			// The page is scanned line by line. The title gives the user name and the line
-			// containing "名前" gives the handle. The picture URL is read from the line after the
-			// contents01 div.
+			// The page is scanned line by line. The title gives the handle name and the line
+			// containing "名前" gives the user name. The picture URL is read from the line after
+			// the contents01 div.
 			for (int i = 0;i < values.Length;i++){
 				if(values[i].IndexOf("<title>[mixi]") >= 0) {
-					strUserName = values[i].Replace("<title>[mixi]","").Replace("</title>","");
+					strHndlName = values[i].Replace("<title>[mixi]","").Replace("</title>","");
 				} else if(values[i].IndexOf("名前") >= 0) {
-					strHndlName = values[i].Replace("<li><dl><dt>名前</dt><dd>","").Replace("</dd></dl></li>","");
+					strUserName = values[i].Replace("<li><dl><dt>名前</dt><dd>","").Replace("</dd></dl></li>","");
 				} else if(values[i].IndexOf("<div class=\"contents01\">") >= 0) {
 					// The +10 skips past `<img src="`. If either marker is missing, idx or len
 					// goes wrong and Substring throws, and i+1 can run past the end of the array.
@@ -184,9 +183,9 @@ namespace talrovel
 					}
 				}
 			}
-			// The column order is ID, name, handle, image. SaveAddress and GetAddress rely on this
-			// same order.
-			string[] result = {strUserID,strUserName,strHndlName,strImage};
+			// The column order is ID, handle name, user name, image. SaveAddress and GetAddress
+			// rely on this same order.
+			string[] result = {UserID,strHndlName,strUserName,strImage};
 
 			ListViewItem li = new ListViewItem(result);
 			// No duplicate check is made here, so the same ID can be added more than once.
