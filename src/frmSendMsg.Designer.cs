@@ -25,7 +25,7 @@ namespace talrovel
             this.colID = new System.Windows.Forms.ColumnHeader();
             this.colHN = new System.Windows.Forms.ColumnHeader();
             this.colName = new System.Windows.Forms.ColumnHeader();
-            this.conImage = new System.Windows.Forms.ColumnHeader();
+            this.colImage = new System.Windows.Forms.ColumnHeader();
             this.splitterSendMsg = new System.Windows.Forms.Splitter();
             this.tabCtrlMsg = new System.Windows.Forms.TabControl();
             this.tabPageMsg = new System.Windows.Forms.TabPage();
@@ -636,7 +636,7 @@ namespace talrovel
             this.colID,
             this.colHN,
             this.colName,
-            this.conImage});
+            this.colImage});
             this.listViewAddress.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.listViewAddress.FullRowSelect = true;
             this.listViewAddress.GridLines = true;
@@ -663,9 +663,9 @@ namespace talrovel
             this.colName.Text = "名前";
             this.colName.Width = 78;
             // 
-            // conImage
+            // colImage
             // 
-            this.conImage.Text = "画像";
+            this.colImage.Text = "画像";
             // 
             // splitterSendMsg
             // 
@@ -918,7 +918,7 @@ namespace talrovel
         private System.Windows.Forms.ColumnHeader colID;
         private System.Windows.Forms.ColumnHeader colHN;
         private System.Windows.Forms.ColumnHeader colName;
-        private System.Windows.Forms.ColumnHeader conImage;
+        private System.Windows.Forms.ColumnHeader colImage;
         private System.Windows.Forms.Splitter splitterSendMsg;
         private System.Windows.Forms.TabControl tabCtrlMsg;
         private System.Windows.Forms.TabPage tabPageMsg;

@@ -84,7 +84,7 @@ namespace talrovel
             this.menuN15Min = new System.Windows.Forms.ToolStripMenuItem();
             this.menuN30Min = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator15 = new System.Windows.Forms.ToolStripSeparator();
-            this.menuStartBrower2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuStartBrowser2 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator16 = new System.Windows.Forms.ToolStripSeparator();
             this.menuClose = new System.Windows.Forms.ToolStripMenuItem();
             this.menuFile = new System.Windows.Forms.ToolStripMenuItem();
@@ -768,7 +768,7 @@ namespace talrovel
             this.menuNewMsg,
             this.menuConfNewMsgTiming,
             this.toolStripSeparator15,
-            this.menuStartBrower2,
+            this.menuStartBrowser2,
             this.toolStripSeparator16,
             this.menuClose});
             this.contextMenuNotify.Name = "contextMenuNotify";
@@ -877,12 +877,12 @@ namespace talrovel
             this.toolStripSeparator15.Name = "toolStripSeparator15";
             this.toolStripSeparator15.Size = new System.Drawing.Size(236, 6);
             //
-            // menuStartBrower2
+            // menuStartBrowser2
             //
-            this.menuStartBrower2.Name = "menuStartBrower2";
-            this.menuStartBrower2.Size = new System.Drawing.Size(239, 22);
-            this.menuStartBrower2.Text = "ブラウザを起動(&B)";
-            this.menuStartBrower2.Click += new System.EventHandler(this.menuStartBrower2_Click);
+            this.menuStartBrowser2.Name = "menuStartBrowser2";
+            this.menuStartBrowser2.Size = new System.Drawing.Size(239, 22);
+            this.menuStartBrowser2.Text = "ブラウザを起動(&B)";
+            this.menuStartBrowser2.Click += new System.EventHandler(this.menuStartBrowser2_Click);
             //
             // toolStripSeparator16
             //

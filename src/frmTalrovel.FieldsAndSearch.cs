@@ -74,9 +74,9 @@ using System.Net;
 		//送信箱用開始文字
 		private static string strOutbox = "=message_id";
 		//送信箱表示用メッセージ開始文字
-		private static string strOutboxsgStart = "<tr><td CLASS=h120>";
+		private static string strOutboxMsgStart = "<tr><td CLASS=h120>";
 		//送信箱表示用メッセージ終了文字
-		private static string strOutboxsgEnd = "</td></tr></table>";
+		private static string strOutboxMsgEnd = "</td></tr></table>";
 
 		//メッセージ表示用デザイン文字列
 		private static string strMessageDesign = @"

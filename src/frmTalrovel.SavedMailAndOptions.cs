@@ -583,7 +583,7 @@ namespace talrovel
 			Process.Start("http://mixi.jp");
 		}
 
-		private void menuStartBrower2_Click(object sender, System.EventArgs e)
+		private void menuStartBrowser2_Click(object sender, System.EventArgs e)
 		{
 			//既定のブラウザでmixiトップを開く
 			Process.Start("http://mixi.jp");

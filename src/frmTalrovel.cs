@@ -191,7 +191,7 @@ namespace talrovel
         private System.Windows.Forms.ToolStripMenuItem menuN15Min;
         private System.Windows.Forms.ToolStripMenuItem menuN30Min;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator15;
-        private System.Windows.Forms.ToolStripMenuItem menuStartBrower2;
+        private System.Windows.Forms.ToolStripMenuItem menuStartBrowser2;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator16;
         private System.Windows.Forms.ToolStripMenuItem menuClose;
         private System.Windows.Forms.WebBrowser webBrsTalrovel;
