@@ -265,19 +265,19 @@ using System.Net;
 				Directory.CreateDirectory(GetCurrentDir()+@"\Config");
 				//Config/appConfig.xmlを作成する
 				acc                           = new AppConfigClass();
-				// Defaults for a first run: the timeout is 10000 ms, and the mail confirmation
-				// term is 300000 ms, which is 5 minutes and the same as confirmTerm.
+				// Defaults for a first run: the timeout is mixiTimeOut (10 seconds), and the mail
+				// confirmation term is confirmTerm (5 minutes).
 				acc.StartUp                   = "off";
-				acc.TimeOut                   = 10000;
+				acc.TimeOut                   = mixiTimeOut;
 				acc.AutoLogin                 = "off";
-				acc.ConfirmMailTerm           = 300000;
+				acc.ConfirmMailTerm           = confirmTerm;
 				acc.AutoLoadMixiMail          = "on";
 				acc.AutoLoadSaveMail          = "on";
 				acc.AutoSaveMixiMail          = "on";
 				XmlSerializer s               = new XmlSerializer(typeof(AppConfigClass));
 				// This path uses the CurrentDirectory field while the folders use GetCurrentDir().
 				// Both must give the same folder, or the config file is written somewhere else.
-				FileStream fs                 = new FileStream(CurrentDirectory+@"\Config\appConfig.xml",
+				FileStream fs                 = new FileStream(CurrentDirectory+configFile,
 																FileMode.Create);
 				// FileMode.Create truncates an existing file, so this serialization always
 				// replaces the whole config.
