@@ -75,11 +75,10 @@ namespace talrovel
 			// 件名入力
 			txtSubject.Text = "Re:"+ subject;
 			// 本文入力
-			string content = "";
 			// Takes everything after the first "messageDetailBody" marker. If the marker is
 			// absent, IndexOf gives -1 and the body is kept from character 18 on, so the quote
 			// starts partway into the page.
-			content = body.Substring(body.IndexOf("\"messageDetailBody\"") + "\"messageDetailBody\"" .Length);
+			string content = body.Substring(body.IndexOf("\"messageDetailBody\"") + "\"messageDetailBody\"" .Length);
 			content = content.Replace("<br />","\n");
 			// Emoji images become [m:N], where N is built from up to three optional digits
 			// captured before ".gif"; any group that does not match contributes nothing to the
@@ -239,10 +238,8 @@ namespace talrovel
         //メッセージ送信処理		
 		public static string SendMessage(string subject,string content,string url,string memberId,System.Net.CookieContainer cookie) {
             Hashtable param = new Hashtable();
-            string actionUrl = url;
             // post_keyを取得する
             string frmMessage = frmTalrovel.HttpGet(url,frmTalrovel.cookie);
-            string res;
             string[] values = frmMessage.Split('\n');
             string post_key = String.Empty;
 			string reply_message_id = String.Empty;
@@ -267,8 +264,7 @@ namespace talrovel
             param["from_show_friend"] = HttpUtility.UrlEncode("1",frmTalrovel.encoder);
             param["yes"] = HttpUtility.UrlEncode("送信する",frmTalrovel.encoder);
             // 送信する
-            res = frmTalrovel.HttpPost(actionUrl,param,ref cookie);
-			return res;
+            return frmTalrovel.HttpPost(url,param,ref cookie);
         }
 
 		// 送信ボタンのイベントハンドラ

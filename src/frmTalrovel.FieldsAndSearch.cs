@@ -490,7 +490,6 @@ using System.Net;
 					if (MsgBox[i].messageContent.Contains(s) == true)
 					{
 						seqHitCnt++;
-						MsgBox[i].messageContent.IndexOf(s);
 					}
 				}
 				// Every word must match (an AND search). A word that is entered twice is counted

@@ -168,7 +168,7 @@ namespace talrovel
                 sr.Close();
                 resst.Close();
 
-                Console.WriteLine(strPost.ToString());
+                Console.WriteLine(strPost);
                 cookie = req.CookieContainer;
 
                 return strPost;
@@ -237,8 +237,7 @@ namespace talrovel
             string url = "http://mixi.jp/show_log.pl";
 
             // ページ取得
-            string html = HttpGet(url, cookie);
-            return html;
+            return HttpGet(url, cookie);
         }
 
         //ホーム画面取得
@@ -247,8 +246,7 @@ namespace talrovel
             string url = "http://mixi.jp/home.pl";
 
             // ページ取得
-            string html = HttpGet(url, cookie);
-            return html;
+            return HttpGet(url, cookie);
         }
 
         // メッセージ取得画面
@@ -257,8 +255,7 @@ namespace talrovel
             string url = "http://mixi.jp/list_message.pl?page=" + pageNo + "&box=inbox";
 
             // ページ取得
-            string html = HttpGet(url, cookie);
-            return html;
+            return HttpGet(url, cookie);
 
         }
 
@@ -268,8 +265,7 @@ namespace talrovel
             string url = "http://mixi.jp/list_message.pl?page=" + pageNo + "&box=outbox";
 
             // ページ取得
-            string html = HttpGet(url, cookie);
-            return html;
+            return HttpGet(url, cookie);
 
         }
 
@@ -279,8 +275,7 @@ namespace talrovel
             string url = "http://mixi.jp/list_request.pl?page=" + pageNo;
 
             // ページ取得
-            string html = HttpGet(url, cookie);
-            return html;
+            return HttpGet(url, cookie);
         }
 
         // コミュニティ参加申請メッセージ一覧取得
@@ -289,17 +284,14 @@ namespace talrovel
             string url = "http://mixi.jp/list_join_request.pl?page=" + pageNo;
 
             // ページ取得
-            string html = HttpGet(url, cookie);
-            return html;
+            return HttpGet(url, cookie);
         }
 
         // メッセージ内容取得
         private static string ReadMessage(CookieContainer cookie, string url)
         {
-            string html = string.Empty;
             // ページ取得
-            html = HttpGet(url, cookie);
-            return  html;
+            return HttpGet(url, cookie);
         }
 
         #endregion
@@ -433,8 +425,7 @@ namespace talrovel
 
                             if (mixiMessageLine.IndexOf("<!--[MainArea]-->") >= 0)
                             {
-                                int cntl = 0;
-                                cntl = msgLineNo;
+                                int cntl = msgLineNo;
                                 while (MixiReadMessage.Split('\n')[cntl].IndexOf("\"formButtons01\"") < 0)
                                 {
                                     MessageHtml += MixiReadMessage.Split('\n')[cntl];
@@ -561,8 +552,7 @@ namespace talrovel
                             }
                             if (mixiMessageLine.IndexOf("<!--[MainArea]-->") >= 0)
                             {
-                                int cntl = 0;
-                                cntl = msgLineNo;
+                                int cntl = msgLineNo;
                                 while (MixiReadMessage.Split('\n')[cntl].IndexOf("\"formButtons01\"") < 0)
                                 {
                                     if(MixiReadMessage.Split('\n')[cntl].IndexOf("method=\"post\">")<0)
@@ -655,8 +645,7 @@ namespace talrovel
                         MyMixiReqBox[j].messageSubject = "マイミク申請";
 
                         string MessageHtml = string.Empty;
-                        int comment_start = 0;
-                        comment_start = lineNo - 9;
+                        int comment_start = lineNo - 9;
                         while (MixiReadMyMixiReqHtml.Split('\n')[comment_start].IndexOf("<li class=\"formButtons01\">") < 0)
                         {
                             if (MixiReadMyMixiReqHtml.Split('\n')[comment_start].IndexOf("<a href=\"accept") < 0 && MixiReadMyMixiReqHtml.Split('\n')[comment_start].IndexOf("<a href=\"reject") < 0)
@@ -748,8 +737,7 @@ namespace talrovel
                             }
                         }
                         string MessageHtml = string.Empty;
-                        int comment_start = 0;
-                        comment_start = kCnt;
+                        int comment_start = kCnt;
                         while (MixiReadComuReqHtml.Split('\n')[comment_start].IndexOf("</div>") < 0)
                         {
                             if (MixiReadComuReqHtml.Split('\n')[comment_start].IndexOf("<a href=\"accept") < 0 && MixiReadComuReqHtml.Split('\n')[comment_start].IndexOf("<a href=\"reject") < 0)

@@ -541,8 +541,7 @@ namespace talrovel
 							ItemClear();
 						
 							//ログイン		
-							bool bLoginResult = GetUserID();
-							if(bLoginResult == true)
+							if(GetUserID())
 							{
 								//マイミクコミュニティの新着メッセージ確認
 								confirmNewMsg();
