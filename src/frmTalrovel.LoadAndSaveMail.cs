@@ -55,10 +55,10 @@ namespace talrovel
                     rootNode.Nodes[0].SelectedImageIndex = 8;   //受信箱16px_選択
                     rootNode.Nodes[1].ImageIndex = 3;           //送信済み16px
                     rootNode.Nodes[1].SelectedImageIndex = 9;   //送信済み16px_選択
-                    rootNode.Nodes[2].ImageIndex = 10;          //マイミク申請_substituted
-                    rootNode.Nodes[2].SelectedImageIndex = 11;  //マイミク申請_substituted_選択
-                    rootNode.Nodes[3].ImageIndex = 12;          //コミュニティ参加申請_substituted
-                    rootNode.Nodes[3].SelectedImageIndex = 13;  //コミュニティ参加申請_substituted_選択
+                    rootNode.Nodes[2].ImageIndex = 10;          //マイミク申請
+                    rootNode.Nodes[2].SelectedImageIndex = 11;  //マイミク申請_選択
+                    rootNode.Nodes[3].ImageIndex = 12;          //コミュニティ参加申請
+                    rootNode.Nodes[3].SelectedImageIndex = 13;  //コミュニティ参加申請_選択
 
 					//ツリー追加
 					Thread threadAdd = new Thread(new ThreadStart(addNodeWorker));
